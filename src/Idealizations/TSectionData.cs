@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+using Melmedex.Asm.AimToMech.Dto.Common;
+
+namespace Melmedex.Asm.AimToMech.Dto.Idealizations
+{
+    /// <summary>
+    /// Shape parameters for a T cross-section.
+    /// </summary>
+    [DataContract]
+    public class TSectionData: Extension
+    {
+        public TSectionData()
+        {
+            Version = 1;
+        }
+
+        [DataMember(
+            Order = 1,
+            Name = "Width"
+            )]
+        public QuantityData Width { get; set; }
+
+        [DataMember(
+            Order = 2,
+            Name = "Height"
+            )]
+        public QuantityData Height { get; set; }
+
+        /// <summary>
+        /// The wire name is lowercase "thickness" and must stay unchanged.
+        /// </summary>
+        [DataMember(
+            Order = 3,
+            Name = "thickness"
+            )]
+        public List<QuantityData> Thickness { get; set; }
+    }
+}
