@@ -23,7 +23,7 @@ namespace Melmedex.Asm.AimToMech.Dto
         /// Values skip bits (2, 8, 32, 2048), so a new member must take an unused single bit or it
         /// will overlap an existing one.
         /// </summary>
-        [EnumMember(Value = "Electric Conduction")]
+        [EnumMember(Value = "ElectricConduction")]
         ElectricConduction = 8,
         [EnumMember(Value = "Thermal")]
         Thermal = 32,

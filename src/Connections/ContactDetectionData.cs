@@ -42,13 +42,14 @@ namespace Melmedex.Asm.AimToMech.Dto.Connections
     }
 
     /// <summary>
-    /// Written by name, not number, so the explicit value does not decide what goes on the wire.
+    /// Written by name, and a value is written under one name only, so each member keeps its own
+    /// value.
     /// </summary>
     public enum PriorityType
     {
       FaceOverride,
       EdgeOverride,
-      All = 1
+      All
     }
 
     public ContactDetectionData()

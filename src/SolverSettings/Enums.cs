@@ -59,6 +59,18 @@ namespace Melmedex.Asm.AimToMech.Dto.SolverSettings
         [EnumMember(Value = "Manually specified")]
         ManuallySpecified
     }
+    [DataContract(Namespace = "")]
+    public enum NewtonRaphsonOption
+    {
+        [EnumMember(Value = "Program controlled")]
+        ProgramControlled,
+        [EnumMember(Value = "Full")]
+        Full,
+        [EnumMember(Value = "Modified")]
+        Modified,
+        [EnumMember(Value = "Unsymmetric")]
+        Unsymmetric
+    }
     /// <summary>
     /// OnOffSwitch and YesOrNo are two-state types whose first member, On or Yes, is also the
     /// default value.
@@ -178,6 +190,19 @@ namespace Melmedex.Asm.AimToMech.Dto.SolverSettings
         ConstantDampingFactor,
         [EnumMember(Value = "Reduced damping factor")]
         ReducedDampingFactor
+    }
+    /// <summary>
+    /// Whether stabilization is activated for the first substep; No is the default.
+    /// </summary>
+    [DataContract(Namespace = "")]
+    public enum SubStepOption
+    {
+        [EnumMember(Value = "No")]
+        No,
+        [EnumMember(Value = "On nonconvergence")]
+        OnNonconvergence,
+        [EnumMember(Value = "Yes")]
+        Yes
     }
     [DataContract(Namespace = "")]
     public enum Substepping

@@ -65,13 +65,4 @@ namespace Melmedex.Asm.AimToMech.Dto.SolverSettings
             Version = 1;
         }
     }
-
-    /// <summary>
-    /// Only None exists, so every serialized value is None; adding members later changes what
-    /// readers must accept.
-    /// </summary>
-    public enum InitialContactTreatment
-    {
-        None
-    }
 }

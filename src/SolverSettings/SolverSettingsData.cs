@@ -39,7 +39,7 @@ namespace Melmedex.Asm.AimToMech.Dto.SolverSettings
         public HashSet<Extension> Extensions { get; set; }
 
         [DataMember(Order = 8, Name = "Calculation type")]
-        public CalculationType CalculationType { get; set; }
+        public Dto.CalculationType CalculationType { get; set; }
 
         /// <summary>
         /// Only meaningful together with CalculationType.Modal.

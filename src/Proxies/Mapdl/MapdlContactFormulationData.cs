@@ -11,6 +11,7 @@ namespace Melmedex.Asm.AimToMech.Dto.Proxies.Mapdl
     [DataContract(Namespace = "", Name = "Contact Formulation")]
     [KnownType(typeof(ContactPinballData))]
     [KnownType(typeof(ContactStiffnessData))]
+    [KnownType(typeof(ContactFrictionData))]
     [KnownType(typeof(ContactPenetrationToleranceData))]
     [KnownType(typeof(ContactBondedSettingsData))]
     [KnownType(typeof(ContactInterfaceGapAdjustmentData))]
