@@ -32,7 +32,7 @@ namespace Melmedex.Asm.AimToMech.Dto.Common
     [DataMember(Order = 4)]
     public PointData Origin { get; set; }
 
-    [DataMember(Order = 4)]
+    [DataMember(Order = 5)]
     public double[] Normal { get; set; }
   }
 }

@@ -7,7 +7,7 @@ namespace Melmedex.Asm.AimToMech.Dto.Connections
   /// <summary>
   /// One stiffness component, normal or tangential. It has no Version member and no constructor.
   /// </summary>
-  [DataContract(Namespace = "", Name = "Stiffness")]
+  [DataContract(Namespace = "", Name = "Stiffness component")]
   public class Stiffness
   {
     [DataContract(Namespace = "")]
@@ -40,8 +40,8 @@ namespace Melmedex.Asm.AimToMech.Dto.Connections
 
 
   /// <summary>
-  /// Uses the same contract Name "Stiffness" and the same empty namespace as the Stiffness class,
-  /// so both map to one XML type name.
+  /// Written under the contract Name "Stiffness"; the Stiffness class has a name of its own, so
+  /// the two map to different XML type names.
   /// </summary>
   [DataContract(Namespace = "", Name = "Stiffness")]
   public class ContactStiffnessData : Extension

@@ -217,6 +217,17 @@ namespace Melmedex.Asm.AimToMech.Dto.Tests
         }
 
         [Fact]
+        public void ConnectorAndStiffnessRecordsHaveContractNamesOfTheirOwnAndAuxiliaryTypesAreWritten()
+        {
+            var knownTypes = new[] { typeof(MapdlContactFormulationData), typeof(MapdlPointConnectorBehaviorData) };
+            var connector = Wire.Read<Extension>(Wire.Write<Extension>(new MapdlPointConnectorBehaviorData { ConnectorType = ConnectionType.Link }, knownTypes), knownTypes);
+            new XsdDataContractExporter().Export(typeof(ContactStiffnessData));
+
+            Assert.Equal(ConnectionType.Link, Assert.IsType<MapdlPointConnectorBehaviorData>(connector).ConnectorType);
+            Assert.Equal(AuxilaryObjectType.Pinball, Wire.RoundTrip(AuxilaryObjectType.Pinball));
+        }
+
+        [Fact]
         public void DetectionPriorityAllIsWrittenAsAllAndComesBack()
         {
             var detection = new ContactDetectionData { Priority = ContactDetectionData.PriorityType.All };

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -11,21 +12,21 @@ namespace Melmedex.Asm.AimToMech.Dto.Tests
     /// </summary>
     internal static class Wire
     {
-        public static string Write<T>(T value)
+        public static string Write<T>(T value, params Type[] knownTypes)
         {
             var text = new StringWriter();
             using (var writer = XmlWriter.Create(text))
             {
-                new DataContractSerializer(typeof(T)).WriteObject(writer, value);
+                new DataContractSerializer(typeof(T), knownTypes).WriteObject(writer, value);
             }
             return text.ToString();
         }
 
-        public static T Read<T>(string xml)
+        public static T Read<T>(string xml, params Type[] knownTypes)
         {
             using (var reader = XmlReader.Create(new StringReader(xml)))
             {
-                return (T)new DataContractSerializer(typeof(T)).ReadObject(reader);
+                return (T)new DataContractSerializer(typeof(T), knownTypes).ReadObject(reader);
             }
         }
 

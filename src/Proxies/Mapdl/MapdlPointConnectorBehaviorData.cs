@@ -5,10 +5,10 @@ using Melmedex.Asm.AimToMech.Dto.Connections;
 namespace Melmedex.Asm.AimToMech.Dto.Proxies.Mapdl
 {
     /// <summary>
-    /// Uses the same contract name as MapdlContactFormulationData; both sharing the empty namespace
-    /// makes their XML root names identical.
+    /// Has a contract name of its own, so it is not confused with MapdlContactFormulationData
+    /// ("Contact Formulation") in the same empty namespace.
     /// </summary>
-    [DataContract(Namespace = "", Name = "Contact Formulation")]
+    [DataContract(Namespace = "", Name = "Point Connector Formulation")]
     public class MapdlPointConnectorBehaviorData : Extension
     {
         /// <summary>
