@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 namespace Melmedex.Asm.AimToMech.Dto.BoundaryConditions
 {
     /// <summary>
-    /// The file name lacks the Data suffix, but the type carries it.
+    /// Adds nothing to VectorConstraintData.
     /// </summary>
     [DataContract]
     public class AngularVelocityData : VectorConstraintData
